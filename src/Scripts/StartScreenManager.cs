@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class StartScreenManager : MonoBehaviour {
+	public void ChangeScene(){
+		Application.LoadLevel (1);
+	}
+}
