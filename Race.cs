@@ -10,8 +10,8 @@ class Race {
 		var snail2 = new Snail2 { name = "Snail 2", speed = 1 };
 		new Rigidbody2D { name = snail1.name };
 		new Rigidbody2D { name = snail2.name };
-		if (args.Contains("mute")) finish.MuteSnailNoise();
 		Component.scene.ForEach(c => c.SendMessage("Start"));
+		if (args.Contains("mute")) finish.MuteSnailNoise();
 		finish.SendMessage("OnGUI");
 		for (string line; (line = Console.ReadLine()) != null;) {
 			if (Application.loadedLevel > 1) {

@@ -1,4 +1,4 @@
-// A plain stand-in for the Unity engine: only what the scripts and Race.cs call.
+// A plain stand-in for the Unity engine.
 using System.Collections;
 using System.Reflection;
 

@@ -16,6 +16,7 @@ public class LevelManager : MonoBehaviour {
 
 	public void MuteSnailNoise(){
 		muteNoise=true;
+		if(audio!=null){audio.Pause();}
 	}
 
 	void OnGUI(){
