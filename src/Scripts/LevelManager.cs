@@ -21,12 +21,12 @@ public class LevelManager : MonoBehaviour {
 
 	void OnGUI(){
 		if (displayCountDown) {
-			StartCoroutine(DisapearBoxAfter(3f));
+			StartCoroutine(DisappearBoxAfter(3f));
 			GUI.Box (new Rect (Screen.width / 2 - 200, Screen.height / 2, 400, 60), "<size=40>Ready?</size>");	
 		}
 	}
 
-	IEnumerator DisapearBoxAfter(float delay) {
+	IEnumerator DisappearBoxAfter(float delay) {
 		yield return new WaitForSeconds(delay);
 		displayCountDown = false;
 	}
